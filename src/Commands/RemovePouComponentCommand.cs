@@ -3,7 +3,6 @@ using MessageBus.MessageHeaders;
 using ProjectTree.Messages.CommandResults;
 using System;
 using UniformResourceName;
-using UniformResourceName.Annotations;
 
 namespace ProjectTree.Messages.Commands
 {
