@@ -27,8 +27,8 @@ public sealed class ProgramLinkBecomeValidEvent : Event
         if (string.IsNullOrWhiteSpace(linkName))
             throw new ArgumentException(null, nameof(linkName));
         
-        // IsEmpty is also true for a default array, so this check rejects both cases.
-        if (image.IsEmpty)
+        // A default array counts as empty here, so this check rejects both cases.
+        if (image.IsDefaultOrEmpty)
             throw new ArgumentException(null, nameof(image));
 
         TaskComponentUId = taskComponentUId;
