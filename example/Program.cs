@@ -25,11 +25,15 @@ Task AnswerFileNames(LoadProjectWritingFileNamesQuery query)
     return query.Header.ReturnAddress.Send(response);
 }
 
-// The device module: tells that writing started, then how it ended.
+// The file names that the project module answered, or null when it could not load them.
+FList<string>? fileNames = null;
+
+// The device module: writes the files the project module named, telling that writing started,
+// then how it ended.
 async Task WriteToDevice(WriteProjectToDeviceCommand command)
 {
     await command.Header.ReturnAddress.Send(new DeviceWritingStarted());
-    await command.Header.ReturnAddress.Send(Directory.EnumerateFiles(folder).Any()
+    await command.Header.ReturnAddress.Send(fileNames!.Any()
         ? WriteProjectToDeviceCompleted.AsSuccess()
         : WriteProjectToDeviceCompleted.AsRejected("the project has no file to write"));
 }
@@ -40,23 +44,23 @@ Task Print(string line)
     return Task.CompletedTask;
 }
 
-var loaded = false;
 await AnswerFileNames(new LoadProjectWritingFileNamesQuery(new ReturnAddressHeader<ProjectWritingFileNamesResponse>(
     new MessageChannel<ProjectWritingFileNamesResponse>(async response =>
     {
-        loaded = response.IsSuccessful();
-        if (!loaded)
+        if (!response.IsSuccessful())
         {
             await Print($"the file names of {folder} could not be loaded");
+            return;
         }
 
-        foreach (var fileName in response.FileNames)
+        fileNames = response.FileNames;
+        foreach (var fileName in fileNames)
         {
             await Print($"file: {fileName}");
         }
     }))));
 
-if (!loaded)
+if (fileNames is null)
 {
     return 1;
 }
