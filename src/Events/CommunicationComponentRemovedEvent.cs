@@ -9,10 +9,10 @@ namespace ProjectTree.Messages.Events;
 public sealed class CommunicationComponentRemovedEvent : Event
 {
     public CommunicationComponentRemovedEvent(
-        Guid сomponentUId
+        Guid componentUId
     )
     {
-        ComponentUId = сomponentUId;
+        ComponentUId = componentUId;
     }
 
     public Guid ComponentUId { get; }
