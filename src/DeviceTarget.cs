@@ -8,15 +8,13 @@ namespace ProjectTree.Messages;
 /// </summary>
 public sealed class DeviceTarget
 {
-    public DeviceTarget(string uniqueId, string displayName, string fileName, ImmutableArray<Modification> modificationNames
+    public DeviceTarget(string uniqueId, string displayName, string fileName, ImmutableArray<Modification> modifications
     )
     {
         UniqueId = uniqueId;
         DisplayName = displayName;
         FileName = fileName;
-        // The parameter is named modificationNames, but it holds whole Modification objects with
-        // both Id and DisplayName.
-        Modifications = modificationNames;
+        Modifications = modifications;
     }
 
     public string UniqueId { get; }
