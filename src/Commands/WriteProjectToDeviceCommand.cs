@@ -5,13 +5,12 @@ using ProjectTree.Messages.CommandResults;
 namespace ProjectTree.Messages.Commands
 {
     /// <summary>
-    /// The parameter named header is a channel, which the constructor wraps in a
-    /// ReturnAddressHeader.
+    /// The constructor wraps the return channel in a ReturnAddressHeader.
     /// </summary>
     public class WriteProjectToDeviceCommand : Command<ReturnAddressHeader<WriteProjectToDeviceResult>>
     {
-        public WriteProjectToDeviceCommand(IMessageChannel<WriteProjectToDeviceResult> header) :
-            base(new ReturnAddressHeader<WriteProjectToDeviceResult>(header))
+        public WriteProjectToDeviceCommand(IMessageChannel<WriteProjectToDeviceResult> returnChannel) :
+            base(new ReturnAddressHeader<WriteProjectToDeviceResult>(returnChannel))
         {
         }
     }
